@@ -1,0 +1,29 @@
+using System;
+using UnityEngine;
+using UnityEngineProxy;
+
+namespace Example
+{
+    static class Program
+    {
+        static void Main()
+        {
+            // The engine makes a 2D joint and a body and holds two of the joint's properties.
+            var joint = NativeEngine.CreateObject();
+            var body = NativeEngine.CreateObject();
+            NativeEngine.SetValue(joint, "DampingRatio", 0.25f);
+            NativeEngine.SetValue(joint, "Frequency", 4.5f);
+
+            Console.WriteLine("FixedJoint2D damping ratio: " + InternalCalls.FixedJoint2D_Get_Custom_PropDampingRatio(joint));
+            Console.WriteLine("FixedJoint2D frequency: " + InternalCalls.FixedJoint2D_Get_Custom_PropFrequency(joint));
+
+            InternalCalls.Rigidbody2D_Set_Custom_PropSimulated(body, true);
+            InternalCalls.Rigidbody2D_Set_Custom_PropFreezeRotation(body, false);
+            InternalCalls.Rigidbody2D_CUSTOM_SetDragBehaviour(body, true);
+
+            Console.WriteLine("Rigidbody2D Simulated, as the engine holds it: " + NativeEngine.GetValue(body, "Simulated"));
+            Console.WriteLine("Rigidbody2D FreezeRotation, as the engine holds it: " + NativeEngine.GetValue(body, "FreezeRotation"));
+            Console.WriteLine("Rigidbody2D SetDragBehaviour, as the engine holds it: " + NativeEngine.GetValue(body, "SetDragBehaviour"));
+        }
+    }
+}

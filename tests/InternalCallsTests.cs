@@ -1,0 +1,56 @@
+using System.Linq;
+using System.Reflection;
+using UnityEngine;
+using UnityEngineProxy;
+using Xunit;
+
+namespace UnityEngineProxy.Tests
+{
+    public class InternalCallsTests
+    {
+        static MethodInfo[] Methods(string marker)
+        {
+            return typeof(InternalCalls).GetMethods(BindingFlags.Public | BindingFlags.Static)
+                .Where(m => m.Name.Contains(marker)).ToArray();
+        }
+
+        static string Component(MethodInfo method)
+        {
+            return method.Name.Split('_')[0];
+        }
+
+        static string After(string name, string marker)
+        {
+            return name.Substring(name.IndexOf(marker) + marker.Length);
+        }
+
+        [Fact]
+        public void EveryGetterReadsTheValueTheEngineHoldsUnderItsProperty()
+        {
+            var getters = Methods("_Get_Custom_Prop");
+            Assert.Equal(54, getters.Length);
+            // One engine object a component type, since types share property names.
+            var objects = getters.Select(Component).Distinct().ToDictionary(t => t, t => NativeEngine.CreateObject());
+            for (int i = 0; i < getters.Length; i++)
+                NativeEngine.SetValue(objects[Component(getters[i])], After(getters[i].Name, "_Get_Custom_Prop"), i + 0.5f);
+
+            for (int i = 0; i < getters.Length; i++)
+                Assert.True(i + 0.5f == (float)getters[i].Invoke(null, new object[] { objects[Component(getters[i])] }), getters[i].Name);
+        }
+
+        [Fact]
+        public void EverySetterAndCustomCallStoresTheFlagItIsGiven()
+        {
+            var setters = Methods("_Set_Custom_Prop").Concat(Methods("_CUSTOM_")).ToArray();
+            Assert.Equal(53, setters.Length);
+            var self = NativeEngine.CreateObject();
+            foreach (bool flag in new[] { true, false })
+                foreach (var setter in setters)
+                {
+                    setter.Invoke(null, new object[] { self, flag });
+                    string name = setter.Name.Contains("_CUSTOM_") ? After(setter.Name, "_CUSTOM_") : After(setter.Name, "_Set_Custom_Prop");
+                    Assert.True((flag ? 1f : 0f) == NativeEngine.GetValue(self, name), setter.Name + " " + flag);
+                }
+        }
+    }
+}
