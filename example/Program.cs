@@ -24,6 +24,24 @@ namespace Example
             Console.WriteLine("Rigidbody2D Simulated, as the engine holds it: " + NativeEngine.GetValue(body, "Simulated"));
             Console.WriteLine("Rigidbody2D FreezeRotation, as the engine holds it: " + NativeEngine.GetValue(body, "FreezeRotation"));
             Console.WriteLine("Rigidbody2D SetDragBehaviour, as the engine holds it: " + NativeEngine.GetValue(body, "SetDragBehaviour"));
+
+            // A call on a null object comes back from the engine as the exception it raised.
+            try
+            {
+                InternalCalls.FixedJoint2D_Get_Custom_PropFrequency(null);
+            }
+            catch (Exception ex)
+            {
+                Console.WriteLine(ex.GetType().Name + ": " + ex.Message);
+            }
+            try
+            {
+                InternalCalls.Rigidbody2D_Set_Custom_PropSimulated(null, true);
+            }
+            catch (Exception ex)
+            {
+                Console.WriteLine(ex.GetType().Name + ": " + ex.Message);
+            }
         }
     }
 }

@@ -1,5 +1,7 @@
+using System;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using UnityEngine;
 using UnityEngineProxy;
 using Xunit;
@@ -51,6 +53,19 @@ namespace UnityEngineProxy.Tests
                     string name = setter.Name.Contains("_CUSTOM_") ? After(setter.Name, "_CUSTOM_") : After(setter.Name, "_Set_Custom_Prop");
                     Assert.True((flag ? 1f : 0f) == NativeEngine.GetValue(self, name), setter.Name + " " + flag);
                 }
+        }
+
+        [Fact]
+        public void ANativeErrorComesBackAsTheExceptionItCarried()
+        {
+            // The engine registers its exception callback as it starts.
+            RuntimeHelpers.RunClassConstructor(typeof(NativeEngine).TypeHandle);
+
+            var getterError = Assert.Throws<NullReferenceException>(() => InternalCalls.FixedJoint2D_Get_Custom_PropDampingRatio(null));
+            Assert.Equal("FixedJoint2D_Get_Custom_PropDampingRatio was called on a null object", getterError.Message);
+            var setterError = Assert.Throws<NullReferenceException>(() => InternalCalls.Cloth_Set_Custom_PropEnabled(null, true));
+            Assert.Equal("Cloth_Set_Custom_PropEnabled was called on a null object", setterError.Message);
+            Assert.Throws<InvalidCastException>(() => InternalCalls.Cloth_Get_Custom_PropDamping(new object()));
         }
     }
 }

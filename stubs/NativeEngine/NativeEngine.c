@@ -2,10 +2,12 @@
  * Stand-in for the game engine's native side, for the example and the tests; it is no engine.
  * It exports every entry that PInvokeCalls declares. An object is only a store of named float
  * values: a getter returns the value stored under its property, a setter or custom call stores
- * 1 or 0 under its property or call. Its own exports create an object and set and get a named
- * value, for the managed face NativeEngine.cs.
+ * 1 or 0 under its property or call. A call on a null object reports a NullReferenceException
+ * through the callback that the managed face NativeEngine.cs registers. Its own exports create an
+ * object, set and get a named value and register that callback.
  */
 #include <stdint.h>
+#include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
 
@@ -18,6 +20,29 @@ typedef struct Value {
 typedef struct Object {
     Value *values;
 } Object;
+
+/* Makes the managed exception for a message and returns a GC handle to it. */
+typedef int64_t (*ExceptionCallback)(const char *message);
+
+static ExceptionCallback raise_null_reference;
+
+void register_callback(ExceptionCallback callback)
+{
+    raise_null_reference = callback;
+}
+
+/* Reports a call of entry on a null self to exception; returns whether self was null. */
+static int null_self(const char *entry, Object *self, int64_t *exception)
+{
+    char message[256];
+    if (self != NULL) {
+        *exception = 0;
+        return 0;
+    }
+    snprintf(message, sizeof message, "%s was called on a null object", entry);
+    *exception = raise_null_reference(message);
+    return 1;
+}
 
 static Value *find_value(Object *object, const char *name)
 {
@@ -50,25 +75,24 @@ float get_value(Object *object, const char *name)
     return v != NULL ? v->value : 0;
 }
 
-static float read_value(Object *self, const char *name, int64_t *exception)
+static float read_value(const char *entry, Object *self, const char *name, int64_t *exception)
 {
-    *exception = 0;
-    return get_value(self, name);
+    return null_self(entry, self, exception) ? 0 : get_value(self, name);
 }
 
 /* A C# bool crosses as a 4-byte int, the default marshalling of PInvokeCalls. */
-static void store_flag(Object *self, const char *name, int flag, int64_t *exception)
+static void store_flag(const char *entry, Object *self, const char *name, int flag, int64_t *exception)
 {
-    *exception = 0;
-    set_value(self, name, flag ? 1 : 0);
+    if (!null_self(entry, self, exception))
+        set_value(self, name, flag ? 1 : 0);
 }
 
 #define GETTER(T, P) float T##_Get_Custom_Prop##P(Object *self, int64_t *exception) \
-    { return read_value(self, #P, exception); }
+    { return read_value(#T "_Get_Custom_Prop" #P, self, #P, exception); }
 #define SETTER(T, P) void T##_Set_Custom_Prop##P(Object *self, int value, int64_t *exception) \
-    { store_flag(self, #P, value, exception); }
+    { store_flag(#T "_Set_Custom_Prop" #P, self, #P, value, exception); }
 #define CUSTOM(T, C) void T##_CUSTOM_##C(Object *self, int flag, int64_t *exception) \
-    { store_flag(self, #C, flag, exception); }
+    { store_flag(#T "_CUSTOM_" #C, self, #C, flag, exception); }
 
 GETTER(FixedJoint2D, DampingRatio)
 GETTER(FixedJoint2D, Frequency)

@@ -1,5 +1,6 @@
 // Managed face of the native stand-in (NativeEngine.c): it plays the engine's own part for the
-// example and the tests, making objects and setting and reading what the engine holds for them.
+// example and the tests, making objects and setting and reading what the engine holds for them, and
+// making the exception that the native side reports for a call on a null object.
 using System;
 using System.Runtime.InteropServices;
 
@@ -7,6 +8,25 @@ namespace UnityEngine
 {
     public static class NativeEngine
     {
+        delegate long ExceptionCallback(string message);
+
+        // Kept alive here, since the native side holds only a pointer to it.
+        static readonly ExceptionCallback raiseNullReference = RaiseNullReference;
+
+        static NativeEngine()
+        {
+            register_callback(raiseNullReference);
+        }
+
+        static long RaiseNullReference(string message)
+        {
+            var ex = new NullReferenceException(message);
+            return GCHandle.ToIntPtr(GCHandle.Alloc(ex)).ToInt64();
+        }
+
+        [DllImport("NativeEngine")]
+        static extern void register_callback(ExceptionCallback callback);
+
         [DllImport("NativeEngine")]
         static extern IntPtr create();
 
