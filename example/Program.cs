@@ -26,21 +26,21 @@ namespace Example
             Console.WriteLine("Rigidbody2D SetDragBehaviour, as the engine holds it: " + NativeEngine.GetValue(body, "SetDragBehaviour"));
 
             // A call on a null object comes back from the engine as the exception it raised.
-            try
+            Action[] nullCalls =
             {
-                InternalCalls.FixedJoint2D_Get_Custom_PropFrequency(null);
-            }
-            catch (Exception ex)
+                () => InternalCalls.FixedJoint2D_Get_Custom_PropFrequency(null),
+                () => InternalCalls.Rigidbody2D_Set_Custom_PropSimulated(null, true),
+            };
+            foreach (var call in nullCalls)
             {
-                Console.WriteLine(ex.GetType().Name + ": " + ex.Message);
-            }
-            try
-            {
-                InternalCalls.Rigidbody2D_Set_Custom_PropSimulated(null, true);
-            }
-            catch (Exception ex)
-            {
-                Console.WriteLine(ex.GetType().Name + ": " + ex.Message);
+                try
+                {
+                    call();
+                }
+                catch (Exception ex)
+                {
+                    Console.WriteLine(ex.GetType().Name + ": " + ex.Message);
+                }
             }
         }
     }

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using UnityEngine;
-using UnityEngineProxy;
 using Xunit;
 
 namespace UnityEngineProxy.Tests
