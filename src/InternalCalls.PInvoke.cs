@@ -626,10 +626,10 @@ namespace UnityEngineProxy
 			}
 		}
         /// <summary>
-        /// The value is a bool, the same as every other setter here, and it is forwarded unchanged
+        /// The value is the solver's rate, a float, and it is forwarded unchanged
         /// to the matching PInvokeCalls entry.
         /// </summary>
-        public static void Cloth_Set_Custom_PropSolverFrequency(object self, bool paramValue)
+        public static void Cloth_Set_Custom_PropSolverFrequency(object self, float paramValue)
         {
 			Int64 exception = 0;
 			PInvokeCalls.Cloth_Set_Custom_PropSolverFrequency(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out exception);

@@ -320,7 +320,7 @@ namespace UnityEngineProxy
         public static extern void Cloth_Set_Custom_PropEnabled(IntPtr self, bool value, out long exception);
 
         [DllImport("NativeEngine")]
-        public static extern void Cloth_Set_Custom_PropSolverFrequency(IntPtr self, bool value, out long exception);
+        public static extern void Cloth_Set_Custom_PropSolverFrequency(IntPtr self, float value, out long exception);
 
         [DllImport("NativeEngine")]
         public static extern void NavMeshAgent_CUSTOM_ActivateCurrentOffMeshLink(IntPtr self, bool value, out long exception);

@@ -42,9 +42,13 @@ namespace UnityEngineProxy.Tests
         [Fact]
         public void EverySetterAndCustomCallStoresTheFlagItIsGiven()
         {
-            var setters = Methods("_Set_Custom_Prop").Concat(Methods("_CUSTOM_")).ToArray();
-            Assert.Equal(53, setters.Length);
+            var setters = Methods("_Set_Custom_Prop").Concat(Methods("_CUSTOM_"))
+                .Where(m => m.GetParameters()[1].ParameterType == typeof(bool)).ToArray();
+            Assert.Equal(52, setters.Length);
             var self = NativeEngine.CreateObject();
+            // The cloth's solver frequency is a rate, not a flag.
+            InternalCalls.Cloth_Set_Custom_PropSolverFrequency(self, 120f);
+            Assert.Equal(120f, NativeEngine.GetValue(self, "SolverFrequency"));
             foreach (bool flag in new[] { true, false })
                 foreach (var setter in setters)
                 {

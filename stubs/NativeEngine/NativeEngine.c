@@ -2,7 +2,7 @@
  * Stand-in for the game engine's native side, for the example and the tests; it is no engine.
  * It exports every entry that PInvokeCalls declares. An object is only a store of named float
  * values: a getter returns the value stored under its property, a setter or custom call stores
- * 1 or 0 under its property or call. A call on a null object reports a NullReferenceException
+ * 1 or 0 under its property or call, and the cloth's solver frequency stores its rate. A call on a null object reports a NullReferenceException
  * through the callback that the managed face NativeEngine.cs registers. Its own exports create an
  * object, set and get a named value and register that callback.
  */
@@ -197,7 +197,14 @@ SETTER(SurfaceEffector2D, UseBounce)
 SETTER(Cloth, UseGravity)
 SETTER(Cloth, SelfCollision)
 SETTER(Cloth, Enabled)
-SETTER(Cloth, SolverFrequency)
+
+/* The cloth's solver frequency is a rate, stored as it is given. */
+void Cloth_Set_Custom_PropSolverFrequency(Object *self, float value, int64_t *exception)
+{
+    if (!null_self("Cloth_Set_Custom_PropSolverFrequency", self, exception))
+        set_value(self, "SolverFrequency", value);
+}
+
 CUSTOM(NavMeshAgent, ActivateCurrentOffMeshLink)
 SETTER(NavMeshAgent, AutoTraverseOffMeshLink)
 SETTER(NavMeshAgent, AutoBraking)
