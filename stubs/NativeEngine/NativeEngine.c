@@ -2,9 +2,10 @@
  * Stand-in for the game engine's native side, for the example and the tests; it is no engine.
  * It exports every entry that PInvokeCalls declares. An object is only a store of named float
  * values: a getter returns the value stored under its property, a setter or custom call stores
- * 1 or 0 under its property or call, and the cloth's solver frequency stores its rate. A call on a null object reports a NullReferenceException
- * through the callback that the managed face NativeEngine.cs registers. Its own exports create an
- * object, set and get a named value and register that callback.
+ * 1 or 0 under its property or call, and the cloth's solver frequency stores its rate. A call on
+ * a null object reports a NullReferenceException through the callback that the managed face
+ * NativeEngine.cs registers. Its own exports create an object, set and get a named value and
+ * register that callback.
  */
 #include <stdint.h>
 #include <stdio.h>
@@ -80,11 +81,16 @@ static float read_value(const char *entry, Object *self, const char *name, int64
     return null_self(entry, self, exception) ? 0 : get_value(self, name);
 }
 
+static void store_value(const char *entry, Object *self, const char *name, float value, int64_t *exception)
+{
+    if (!null_self(entry, self, exception))
+        set_value(self, name, value);
+}
+
 /* A C# bool crosses as a 4-byte int, the default marshalling of PInvokeCalls. */
 static void store_flag(const char *entry, Object *self, const char *name, int flag, int64_t *exception)
 {
-    if (!null_self(entry, self, exception))
-        set_value(self, name, flag ? 1 : 0);
+    store_value(entry, self, name, flag ? 1 : 0, exception);
 }
 
 #define GETTER(T, P) float T##_Get_Custom_Prop##P(Object *self, int64_t *exception) \
@@ -201,8 +207,7 @@ SETTER(Cloth, Enabled)
 /* The cloth's solver frequency is a rate, stored as it is given. */
 void Cloth_Set_Custom_PropSolverFrequency(Object *self, float value, int64_t *exception)
 {
-    if (!null_self("Cloth_Set_Custom_PropSolverFrequency", self, exception))
-        set_value(self, "SolverFrequency", value);
+    store_value("Cloth_Set_Custom_PropSolverFrequency", self, "SolverFrequency", value, exception);
 }
 
 CUSTOM(NavMeshAgent, ActivateCurrentOffMeshLink)
